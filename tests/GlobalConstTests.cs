@@ -18,6 +18,7 @@ namespace BRITETO.Printer.Tests
         {
             Assert.EndsWith(",KM-300S,R9,", GlobalConst.AllPrinter);
             Assert.False(Has(GlobalConst.AllPrinter, "TP80BE"));
+            Assert.True(Has(GlobalConst.AllPrinter, "FFSP1000+"));
         }
 
         [Fact]
