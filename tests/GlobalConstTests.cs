@@ -64,6 +64,7 @@ namespace BRITETO.Printer.Tests
             Assert.EndsWith(",POS80GL,Printer1400,LORVITEC i8,R9,", GlobalConst.DFU_Command);
             Assert.True(Has(GlobalConst.CodepageSave, "DL-581PW"));
             Assert.True(Has(GlobalConst.CodepageSave, "K144HS0"));
+            Assert.True(Has(GlobalConst.NIsbtnDFU, "MPTII-LV"));
         }
 
         [Fact]
